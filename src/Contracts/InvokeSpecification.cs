@@ -51,7 +51,7 @@ namespace BrimerelFisher.Xcalibur.Gateshead.Contracts
             Target = target;
             // A null or empty JSON string leaves Selections null, which callers reading its
             // members must handle.
-            Selections = JsonConvert.DeserializeObject<MethodConfigSelections>(jsonString);
+            Selections = JsonConvert.DeserializeObject<MethodConfigSelections>(jsonString ?? string.Empty);
         }
     }
 }
